@@ -1,0 +1,9 @@
+namespace CsharpHttpHelper
+{
+    /// <summary>
+    /// Outcome of a finished request, handed to a ResultHandler.
+    /// </summary>
+    public class HttpResult
+    {
+    }
+}
